@@ -355,7 +355,12 @@ namespace InfiPoints4VR
         {
             this.pictureBoxIfprojx.Left = this.labelIfprojx.Right + 6;
 
-            this.comboBoxConnectionCase.Items.Add(this.OptionConnectBecomeTheOwner);
+            // Viewer mode never offers hosting. Under Mono, removing the item later from
+            // UpdateWindowState raises SelectedIndexChanged inside Items.Remove and fails.
+            if (!this.ViewerMode)
+            {
+                this.comboBoxConnectionCase.Items.Add(this.OptionConnectBecomeTheOwner);
+            }
             this.comboBoxConnectionCase.Items.Add(this.OptionConnectConnectWith);
             this.comboBoxConnectionCase.Items.Add(this.OptionConnectDoNotUse);
 

@@ -88,7 +88,9 @@ namespace InfiPoints4VR
             object ret = Registry.GetValue(keyName, valueName, null);
             if (ret == null)
             {
-                Registry.SetValue(keyName, valueName, value, valueKind);
+                // Windows writes a String kind as value.ToString(); Mono's registry takes only a
+                // string for it, so the conversion is made here.
+                Registry.SetValue(keyName, valueName, valueKind == RegistryValueKind.String ? value.ToString() : value, valueKind);
             }
         }
     }

@@ -158,9 +158,6 @@ namespace InfiPoints4VR
             // 
             resources.ApplyResources(this.tabPage2, "tabPage2");
             this.tabPage2.Controls.Add(this.groupBoxHelp);
-            this.errorProvider1.SetError(this.tabPage2, resources.GetString("tabPage2.Error"));
-            this.errorProvider1.SetIconAlignment(this.tabPage2, ((System.Windows.Forms.ErrorIconAlignment)(resources.GetObject("tabPage2.IconAlignment"))));
-            this.errorProvider1.SetIconPadding(this.tabPage2, ((int)(resources.GetObject("tabPage2.IconPadding"))));
             this.tabPage2.Name = "tabPage2";
             this.tabPage2.UseVisualStyleBackColor = true;
             // 
@@ -235,9 +232,6 @@ namespace InfiPoints4VR
             // 
             resources.ApplyResources(this.tabPage5, "tabPage5");
             this.tabPage5.Controls.Add(this.groupBoxStartUp);
-            this.errorProvider1.SetError(this.tabPage5, resources.GetString("tabPage5.Error"));
-            this.errorProvider1.SetIconAlignment(this.tabPage5, ((System.Windows.Forms.ErrorIconAlignment)(resources.GetObject("tabPage5.IconAlignment"))));
-            this.errorProvider1.SetIconPadding(this.tabPage5, ((int)(resources.GetObject("tabPage5.IconPadding"))));
             this.tabPage5.Name = "tabPage5";
             this.tabPage5.UseVisualStyleBackColor = true;
             // 
@@ -278,9 +272,6 @@ namespace InfiPoints4VR
             this.tabPage6.Controls.Add(this.groupBoxDrawBackground);
             this.tabPage6.Controls.Add(this.groupBoxDrawCad);
             this.tabPage6.Controls.Add(this.groupBoxDrawComplete);
-            this.errorProvider1.SetError(this.tabPage6, resources.GetString("tabPage6.Error"));
-            this.errorProvider1.SetIconAlignment(this.tabPage6, ((System.Windows.Forms.ErrorIconAlignment)(resources.GetObject("tabPage6.IconAlignment"))));
-            this.errorProvider1.SetIconPadding(this.tabPage6, ((int)(resources.GetObject("tabPage6.IconPadding"))));
             this.tabPage6.Name = "tabPage6";
             this.tabPage6.UseVisualStyleBackColor = true;
             // 
@@ -311,6 +302,7 @@ namespace InfiPoints4VR
             this.errorProvider1.SetIconPadding(this.comboBoxDrawPointShape, ((int)(resources.GetObject("comboBoxDrawPointShape.IconPadding"))));
             this.comboBoxDrawPointShape.Name = "comboBoxDrawPointShape";
             this.comboBoxDrawPointShape.TextChanged += new System.EventHandler(this.comboBoxDrawPointShape_TextChanged);
+            this.comboBoxDrawPointShape.SelectedIndexChanged += new System.EventHandler(this.comboBoxDrawPointShape_TextChanged);
             // 
             // labelDrawPointShape
             // 
@@ -499,9 +491,6 @@ namespace InfiPoints4VR
             this.tabPage4.Controls.Add(this.groupBoxRotateAnimation);
             this.tabPage4.Controls.Add(this.groupBoxRotateSnap);
             this.tabPage4.Controls.Add(this.groupBoxRotateSpeed);
-            this.errorProvider1.SetError(this.tabPage4, resources.GetString("tabPage4.Error"));
-            this.errorProvider1.SetIconAlignment(this.tabPage4, ((System.Windows.Forms.ErrorIconAlignment)(resources.GetObject("tabPage4.IconAlignment"))));
-            this.errorProvider1.SetIconPadding(this.tabPage4, ((int)(resources.GetObject("tabPage4.IconPadding"))));
             this.tabPage4.Name = "tabPage4";
             this.tabPage4.UseVisualStyleBackColor = true;
             // 
@@ -652,9 +641,6 @@ namespace InfiPoints4VR
             this.tabPage3.Controls.Add(this.groupBoxMoveAnimation);
             this.tabPage3.Controls.Add(this.groupMoveSpeed);
             this.tabPage3.Controls.Add(this.groupBoxMoveInitial);
-            this.errorProvider1.SetError(this.tabPage3, resources.GetString("tabPage3.Error"));
-            this.errorProvider1.SetIconAlignment(this.tabPage3, ((System.Windows.Forms.ErrorIconAlignment)(resources.GetObject("tabPage3.IconAlignment"))));
-            this.errorProvider1.SetIconPadding(this.tabPage3, ((int)(resources.GetObject("tabPage3.IconPadding"))));
             this.tabPage3.Name = "tabPage3";
             this.tabPage3.UseVisualStyleBackColor = true;
             // 
@@ -874,9 +860,6 @@ namespace InfiPoints4VR
             resources.ApplyResources(this.tabPage7, "tabPage7");
             this.tabPage7.Controls.Add(this.groupBoxColorEdgeEnhancement);
             this.tabPage7.Controls.Add(this.groupBoxColorColor);
-            this.errorProvider1.SetError(this.tabPage7, resources.GetString("tabPage7.Error"));
-            this.errorProvider1.SetIconAlignment(this.tabPage7, ((System.Windows.Forms.ErrorIconAlignment)(resources.GetObject("tabPage7.IconAlignment"))));
-            this.errorProvider1.SetIconPadding(this.tabPage7, ((int)(resources.GetObject("tabPage7.IconPadding"))));
             this.tabPage7.Name = "tabPage7";
             this.tabPage7.UseVisualStyleBackColor = true;
             // 
@@ -1037,9 +1020,6 @@ namespace InfiPoints4VR
             // 
             resources.ApplyResources(this.tabPage1, "tabPage1");
             this.tabPage1.Controls.Add(this.groupBoxScene);
-            this.errorProvider1.SetError(this.tabPage1, resources.GetString("tabPage1.Error"));
-            this.errorProvider1.SetIconAlignment(this.tabPage1, ((System.Windows.Forms.ErrorIconAlignment)(resources.GetObject("tabPage1.IconAlignment"))));
-            this.errorProvider1.SetIconPadding(this.tabPage1, ((int)(resources.GetObject("tabPage1.IconPadding"))));
             this.tabPage1.Name = "tabPage1";
             this.tabPage1.UseVisualStyleBackColor = true;
             // 

@@ -9,7 +9,7 @@ namespace InfiPoints4VR
 {
     public partial class SettingForm : Form
     {
-        private const string RegKeyRoot = @"Software\ELYSIUM\InfiPoints4Oculus";
+        private const string RegKeyRoot = @"Software\ExampleVendor\InfiPoints4Oculus";
         private const string RegKeyLauncher = @"HKEY_CURRENT_USER\" + RegKeyRoot + @"\Launcher";
         private const string RegKeyApp = @"HKEY_CURRENT_USER\" + RegKeyRoot + @"\App";
 
@@ -377,9 +377,10 @@ namespace InfiPoints4VR
             if (ViewerMode) key += "Viewer";
 
             // 移動
+            // Radio buttons are checked directly: Select() checks one only on Windows, not on Mono.
             var moveTool = RegUtils.GetRegStringValue(key, RegValueMoveTool, RegOptionMoveToolWalkThrough);
-            if (moveTool == RegOptionMoveToolWalkThrough) radioMoveWalkThrough.Select();
-            else if (moveTool == RegOptionMoveToolFlyThrough) radioMoveFlyThrough.Select();
+            if (moveTool == RegOptionMoveToolWalkThrough) radioMoveWalkThrough.Checked = true;
+            else if (moveTool == RegOptionMoveToolFlyThrough) radioMoveFlyThrough.Checked = true;
             textBoxMoveSpeedWalkThrough.Text = RegUtils.GetRegDoubleValue(key, RegValueMoveSpeedWalkThrough, "4");
             textBoxMoveSpeedFlyThrough.Text = RegUtils.GetRegDoubleValue(key, RegValueMoveSpeedFlyThrough, "10");
             textBoxMoveSpeedLift.Text = RegUtils.GetRegDoubleValue(key, RegValueMoveSpeedLift, "2");
@@ -388,10 +389,10 @@ namespace InfiPoints4VR
 
             // 回転
             var rotateSnap = RegUtils.GetRegStringValue(key, RegValueRotateSnap, RegOptionRotateSnap45Degree);
-            if (rotateSnap == RegOptionRotateSnap45Degree) radioButtonRotateSnap45.Select();
-            else if (rotateSnap == RegOptionRotateSnap30Degree) radioButtonRotateSnap30.Select();
-            else if (rotateSnap == RegOptionRotateSnap15Degree) radioButtonRotateSnap15.Select();
-            else if (rotateSnap == RegOptionRotateSnapFree) radioButtonRotateSnapFree.Select();
+            if (rotateSnap == RegOptionRotateSnap45Degree) radioButtonRotateSnap45.Checked = true;
+            else if (rotateSnap == RegOptionRotateSnap30Degree) radioButtonRotateSnap30.Checked = true;
+            else if (rotateSnap == RegOptionRotateSnap15Degree) radioButtonRotateSnap15.Checked = true;
+            else if (rotateSnap == RegOptionRotateSnapFree) radioButtonRotateSnapFree.Checked = true;
             textBoxRotateSpeed.Text = RegUtils.GetRegDoubleValue(key, RegValueRotateSpeed, "180");
             checkBoxRotateAnimation.Checked = RegUtils.GetRegBoolValue(key, RegValueRotateAnimationEnable, true);
             textBoxRotateAnimationTime.Text = RegUtils.GetRegDoubleValue(key, RegValueRotateAnimationTime, "0.05");
@@ -438,10 +439,10 @@ namespace InfiPoints4VR
 
             // 色付け
             if (RegUtils.GetRegBoolValue(key, RegValueDrawPointColorOriginal, true)) {
-                radioButtonColorOriginal.Select();
+                radioButtonColorOriginal.Checked = true;
             }
             else if (RegUtils.GetRegBoolValue(key, RegValueDrawPointColorIntensity, false)) {
-                radioButtonColorIntensity.Select();
+                radioButtonColorIntensity.Checked = true;
             }
             checkBoxColorEdgeEnhancement.Checked = RegUtils.GetRegBoolValue(key, RegValueDrawPointColorEdgeEnhancement, false);
 
