@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -32,15 +33,10 @@ namespace InfiPoints4VR.Tests
             }
             File.Delete(StartedLog);
             Directory.SetCurrentDirectory(BinDir);
-            foreach (Form form in new List<Form>(Application.OpenForms.Cast()))
+            foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
             {
                 form.Dispose();
             }
-        }
-
-        private static IEnumerable<Form> Cast(this FormCollection forms)
-        {
-            foreach (Form form in forms) yield return form;
         }
 
         public static string NewFolder()
@@ -149,7 +145,7 @@ namespace InfiPoints4VR.Tests
             {
                 timer.Tick += (sender, e) =>
                 {
-                    foreach (Form form in new List<Form>(Application.OpenForms.Cast()))
+                    foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
                     {
                         if (form.GetType().Name != "MessageBoxForm") continue;
                         FieldInfo text = form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
