@@ -1,5 +1,7 @@
 using System;
 using System.ComponentModel;
+using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using Microsoft.Win32;
 using Xunit;
@@ -140,6 +142,32 @@ namespace InfiPoints4VR.Tests
             Control<Button>(form, "buttonSettingOk").PerformClick();
             Assert.Null(Registry.GetValue(Support.RegKeyApp, "MoveSpeedWalkThrough", null));
             Assert.Null(Registry.GetValue(Support.RegKeyApp, "DrawMinPixelReciprocal", null));
+        }
+
+        [Fact]
+        public void ErrorIconsAndTheLicenceButtonAreNotCovered()
+        {
+            SettingForm form = Open();
+            try
+            {
+                var errors = Control<ErrorProvider>(form, "errorProvider1");
+                foreach (string name in new[] { "MoveSpeedWalkThrough", "MoveSpeedFlyThrough", "MoveSpeedLift", "MoveAnimationTime",
+                    "RotateSpeed", "RotateAnimationTime", "DrawPointDensity", "DrawPointSize", "DrawNoteDisplayRange" })
+                {
+                    TextBox box = Control<TextBox>(form, "textBox" + name);
+                    Assert.Equal(ErrorIconAlignment.MiddleRight, errors.GetIconAlignment(box));
+                    var icon = new Rectangle(box.Right + errors.GetIconPadding(box), box.Top + (box.Height - 16) / 2, 16, 16);
+                    Assert.DoesNotContain(box.Parent.Controls.Cast<Control>(), c => c != box && c.Visible && c.Bounds.IntersectsWith(icon));
+                }
+
+                Button license = Control<Button>(form, "buttonLicense");
+                Assert.Equal(Control<Button>(form, "buttonSettingOk").Height, license.Height);
+                Assert.True(license.Parent.ClientRectangle.Contains(license.Bounds));
+            }
+            finally
+            {
+                form.Dispose();
+            }
         }
 
         [Fact]
