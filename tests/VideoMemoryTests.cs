@@ -29,6 +29,9 @@ namespace InfiPoints4VR.Tests
         public void LargestAdapterWinsRoundedToGbAndIsSavedOnStart()
         {
             Environment.SetEnvironmentVariable("INFIPOINTS4VR_VIDEO_ADAPTERS", @"PCI\VEN_8086&DEV_3E92=1024;PCI\VEN_10DE&DEV_1B80=3584");
+            // dxdiag's report goes to the temp folder; the README's test command gives the run one
+            // whose path holds a space.
+            Assert.Contains(" ", Path.GetTempPath());
             // 6 GiB of point clouds need 6 / 2 + 1 = 4 GB; 3584 MB rounds to 4 GB.
             HomeForm form = Support.OpenHome(Support.NewProject(6L << 30));
 

@@ -923,17 +923,23 @@ namespace InfiPoints4VR
                         // for it to exit before loading the file, because the file is not complete
                         // until then.
                         string dxdiagXmlPath = Path.GetTempFileName();
-                        using (Process proc = Process.Start(new ProcessStartInfo
+                        try
                         {
-                            FileName = "dxdiag.exe",
-                            Arguments = "/x " + dxdiagXmlPath,
-                            CreateNoWindow = true
-                        }))
-                        {
-                            proc.WaitForExit();
+                            using (Process proc = Process.Start(new ProcessStartInfo
+                            {
+                                FileName = "dxdiag.exe",
+                                Arguments = "/x \"" + dxdiagXmlPath + "\"",
+                                CreateNoWindow = true
+                            }))
+                            {
+                                proc.WaitForExit();
+                            }
+                            document.Load(dxdiagXmlPath);
                         }
-                        document.Load(dxdiagXmlPath);
-                        File.Delete(dxdiagXmlPath);
+                        finally
+                        {
+                            File.Delete(dxdiagXmlPath);
+                        }
 
                         var deviceNodes = document.SelectNodes(@"DxDiag/DisplayDevices/DisplayDevice/DedicatedMemory");
                         for (int i = 0; i < deviceNodes.Count; i++)

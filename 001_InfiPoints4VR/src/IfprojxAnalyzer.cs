@@ -200,6 +200,7 @@ namespace InfiPoints4VR
         public void Update(string path, int revision)
         {
             CanOpen = false;
+            UseVideoMemoryGb = 0;
             // An empty path clears the state without reporting an error. A null path does not
             // match this check and goes on to the switcher.
             if (path == "")

@@ -44,12 +44,14 @@ namespace InfiPoints4VRNoteEditor
                             WndParent = new IntPtr(Int64.Parse(args[4]))
                         });
                 }
-                // Skipped when anything above throws, because the empty catch swallows the
-                // exception.
+                // Skipped when anything above throws; the catch below shows the exception and
+                // ends with exit code 1.
                 NativeMethods.FinalizeCommand();
             }
-            catch (Exception)
+            catch (Exception e)
             {
+                MessageBox.Show(e.Message, "", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                Environment.ExitCode = 1;
             }
         }
     }
